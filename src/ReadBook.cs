@@ -73,9 +73,8 @@ string lpWindowName);
 
                 digit = int.Parse(tmpstr);
 
-                // Negative values are reported as -1, the same as a parse failure. Zero is
-                // returned as a valid value.
-                if (digit < 0)
+                // Zero and negative values are reported as -1, the same as a parse failure.
+                if (digit <= 0)
                 {
                     digit = -1;
                 }
@@ -638,10 +637,10 @@ string lpWindowName);
        {
            if (TotalNum > 0)
            {
-               // ReadNum already points past the piece on screen, so stepping back two chunks
+               // ReadNum already points past the piece on screen, so stepping back two pieces
                // replays the previous one. With Speed 200 and ReadNum 600, showing 400–599, this
-               // moves to 200 and shows 200–399.
-               ReadNum -= Speed * 2; //倒退只读数量的两倍的位置。
+               // moves to 200 and shows 200–399; in line mode a piece is one line.
+               ReadNum -= (this.rdoline.Checked == true ? 1 : Speed) * 2; //倒退只读数量的两倍的位置。
                RemainTime += PerWord;
 
                if (ReadNum < 0)
