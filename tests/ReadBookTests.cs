@@ -124,5 +124,180 @@ namespace inOutManager.Tests
             Assert.Contains("直接载入", greeting);
             Assert.Equal(16, opened.Icon.Width);
         }
+
+        [Fact]
+        public void Open_plays_a_file_by_characters_or_by_lines()
+        {
+            string file = WriteFile(new string('a', 200) + new string('b', 250) + "\n");
+            Call("ReadText", file);
+            Assert.Equal("总时间：20【秒】 或 0【分】", Shown("statusTotalTime"));
+            Step();
+            Assert.Equal(new string('a', 200), Shown("txtshow"));
+            Assert.Equal(" 0/450 ", Shown("statusNowReaded"));
+            Assert.Equal(" 剩余时间： 10 【秒】 或 0【分】", Shown("statusRemain"));
+
+            Click("btnEnd");
+            Get<RadioButton>("rdoline").Checked = true;
+            Call("ReadText", WriteFile("one\ntwo\nthree\n"));
+            Step(2);
+            Assert.Equal("two", Shown("txtshow"));
+            Assert.Equal(" 1/3 ", Shown("statusNowReaded"));
+        }
+
+        [Fact]
+        public void Load_text_plays_the_box_and_ends_on_the_last_short_piece()
+        {
+            LoadText("abcdefghijkl", "5", "1");
+            Assert.False(Get<RadioButton>("rdoline").Enabled);
+            Step();
+            Assert.Equal("abcde", Shown("txtshow"));
+            Step(2);
+            Assert.Equal("kl", Shown("txtshow"));
+            Assert.Equal(" 播放完毕 ", Shown("statuslbl"));
+            Assert.Equal(" 0/0 ", Shown("statusNowReaded"));
+        }
+
+        [Fact]
+        public void Pause_stops_the_timer_and_a_click_on_the_text_resumes()
+        {
+            LoadText("abcdefghijkl", "5", "1");
+            Click("btnStop");
+            Assert.Equal(" 已暂停 ", Shown("statuslbl"));
+            Assert.False(Get<Timer>("tmrTime").Enabled);
+            Assert.Equal("继续(&R)", Shown("btnStop"));
+
+            Call("txtshow_Click", null, EventArgs.Empty);
+            Assert.Equal(" 正在播放... ", Shown("statuslbl"));
+            Assert.True(Get<Timer>("tmrTime").Enabled);
+        }
+
+        [Fact]
+        public void End_stops_playback_and_unlocks_the_modes()
+        {
+            LoadText("abcdefghijkl", "5", "1");
+            Click("btnEnd");
+            Assert.Equal(" 播放完毕 ", Shown("statuslbl"));
+            Assert.False(Get<Timer>("tmrTime").Enabled);
+            Assert.True(Get<RadioButton>("rdoline").Enabled);
+            Assert.True(Get<RadioButton>("rdoword").Enabled);
+        }
+
+        [Fact]
+        public void Amend_applies_the_settings_and_stores_defaults_on_bad_input()
+        {
+            LoadText(new string('x', 60), "5", "1");
+            Set("txtSpeed", "１５");
+            Set("txtWordSecond", "２");
+            Click("btnAmend");
+            Assert.Equal(15, Get<int>("Speed"));
+            Assert.Equal("总时间：8【秒】 或 0【分】", Shown("statusTotalTime"));
+
+            // A non-number: ChangeInt's own message, then the setting's.
+            Set("txtSpeed", "abc");
+            Assert.Equal(new[] { "", "错误" }, CloseBoxes(() => Click("btnAmend")));
+            Assert.Equal(5, Get<int>("Speed"));
+
+            // Zero would divide by the speed.
+            Set("txtSpeed", "0");
+            Assert.Equal(new[] { "错误" }, CloseBoxes(() => Click("btnAmend")));
+            Assert.Equal(5, Get<int>("Speed"));
+
+            Set("txtSpeed", "15");
+            Set("txtWordSecond", "-3");
+            Assert.Equal(new[] { "错误" }, CloseBoxes(() => Click("btnAmend")));
+            Assert.Equal(10, Get<int>("PerWord"));
+
+            Get<RadioButton>("rdoline").Checked = true;
+            Set("txtSecond", "0");
+            Assert.Equal(new[] { "错误" }, CloseBoxes(() => Click("btnAmend")));
+            Assert.Equal(10, Get<int>("PerWord"));
+        }
+
+        [Fact]
+        public void Back_and_onward_replay_and_skip_pieces_or_lines()
+        {
+            LoadText("0123456789abcdefghij", "5", "1");
+            Step();
+            Click("btnOnward");
+            Assert.Equal("56789", Shown("txtshow"));
+            Click("mumOnward");
+            Assert.Equal("abcde", Shown("txtshow"));
+            Click("btnBack");
+            Assert.Equal("56789", Shown("txtshow"));
+
+            Click("btnEnd");
+            Get<RadioButton>("rdoline").Checked = true;
+            Call("ReadText", WriteFile("one\ntwo\nthree\nfour\n"));
+            Step(3);
+            Click("munBack");
+            Assert.Equal("two", Shown("txtshow"));
+        }
+
+        [Fact]
+        public void Bookmark_saves_the_unread_rest_and_replays_it()
+        {
+            string saved = Directory.GetCurrentDirectory();
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            Directory.SetCurrentDirectory(folder);
+            try
+            {
+                Assert.Equal(new[] { "错误" }, CloseBoxes(() => Click("munReadBookMarker")));
+
+                Set("txtSpeed", "5");
+                Call("ReadText", WriteFile("abcdefghijklmnop\n"));
+                Step();
+                Click("munAddBookMarker");
+                Click("btnEnd");
+                Click("munReadBookMarker");
+                Step();
+                Assert.Equal("fghij", Shown("txtshow"));
+                Assert.Equal(" 0/11 ", Shown("statusNowReaded"));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(saved);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void Show_buttons_hides_the_tool_panel_and_the_text_takes_its_place()
+        {
+            TextBox text = Get<TextBox>("txtshow");
+            int top = text.Top, height = text.Height;
+            Click("munShowTools");
+            Assert.False(Get<Panel>("pnlTools").Visible);
+            Assert.Equal(top - 30, text.Top);
+            Assert.Equal(height + 30, text.Height);
+            Click("munShowTools");
+            Assert.True(Get<Panel>("pnlTools").Visible);
+            Assert.Equal(top, text.Top);
+        }
+
+        [Fact]
+        public void Help_and_about_play_built_in_text_by_lines_and_end_on_the_whole_text()
+        {
+            Click("munHelp");
+            Assert.True(Get<RadioButton>("rdoline").Checked);
+            Assert.False(Get<Button>("btnStop").Enabled);
+            Assert.False(Get<Button>("btnEnd").Enabled);
+            Step(22);
+            string whole = Shown("txtshow");
+            Assert.StartsWith("１.利用这个软件", whole);
+            Assert.Contains("感谢你的使用。", whole);
+
+            Click("munAbout");
+            Assert.False(Get<Button>("btnStop").Enabled);
+            Step();
+            Assert.Equal("１.关于此软件", Shown("txtshow"));
+        }
+
+        [Fact]
+        public void Exit_closes_the_form()
+        {
+            Click("munExit");
+            Assert.True(form.IsDisposed);
+        }
     }
 }
