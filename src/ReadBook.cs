@@ -54,6 +54,11 @@ string lpWindowName);
         static int intTime = 0; //倒计时数值
         static string[] strContent;//读取内容
 
+        // The bookmark lives in the user's application data folder, which a standard user may write.
+        static readonly string BookMarkerDir = System.IO.Path.Combine(
+            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Reader");
+        static readonly string BookMarkerFile = System.IO.Path.Combine(BookMarkerDir, "BookMarker.txt");
+
         /// <summary>
         /// 字符转整
         /// </summary>
@@ -375,18 +380,24 @@ string lpWindowName);
         /// </summary>
         private void munAddBookMarker_Click(object sender, EventArgs e)
         {
-            #region build directory
-            if (!System.IO.Directory.Exists("c:\\Program Files\\Reader"))
+            // Nothing is loaded before the first play or after EndDefault; the saved bookmark stays.
+            if (strContent == null)
             {
-                System.IO.Directory.CreateDirectory("c:\\Program Files\\Reader");
+                return;
+            }
+
+            #region build directory
+            if (!System.IO.Directory.Exists(BookMarkerDir))
+            {
+                System.IO.Directory.CreateDirectory(BookMarkerDir);
 
             }
             #endregion
 
             // Only one bookmark is kept. Each save replaces the file.
-            if (System.IO.File.Exists("c:\\Program Files\\Reader\\BookMarker.txt"))
+            if (System.IO.File.Exists(BookMarkerFile))
             {
-                System.IO.File.Delete("c:\\Program Files\\Reader\\BookMarker.txt");
+                System.IO.File.Delete(BookMarkerFile);
             }
 
 
@@ -401,7 +412,7 @@ string lpWindowName);
                     tmp += strContent[i] + "\r\n";
                 }
                 System.IO.File.AppendAllText( //建立添加操作
-                         "c:\\Program Files\\Reader\\BookMarker.txt",
+                         BookMarkerFile,
                          tmp,
                          System.Text.Encoding.Default);//保存文件
             }
@@ -409,7 +420,7 @@ string lpWindowName);
             {
 
                 System.IO.File.WriteAllText( //建立添加操作
-                             "c:\\Program Files\\Reader\\BookMarker.txt",
+                             BookMarkerFile,
                              strContent[0].Substring(ReadNum),
                              System.Text.Encoding.Default);//保存文件
             }
@@ -421,11 +432,11 @@ string lpWindowName);
         /// </summary>
         private void munReadBookMarker_Click(object sender, EventArgs e)
         {
-            if (System.IO.File.Exists("c:\\Program Files\\Reader\\BookMarker.txt"))
+            if (System.IO.File.Exists(BookMarkerFile))
             {
                 // A bookmark is replayed as a new file from its start, in whichever mode is
                 // selected now.
-                ReadText("c:\\Program Files\\Reader\\BookMarker.txt");
+                ReadText(BookMarkerFile);
             }
             else
             {

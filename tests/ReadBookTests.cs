@@ -21,6 +21,14 @@ namespace inOutManager.Tests
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
         readonly ReadBook form = new ReadBook();
 
+        // Mono takes the application data folder from XDG_CONFIG_HOME; set before ReadBook reads it.
+        static readonly string Config = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        static ReadBookTests()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
+        }
+
         public ReadBookTests()
         {
             form.Show();
@@ -236,29 +244,20 @@ namespace inOutManager.Tests
         [Fact]
         public void Bookmark_saves_the_unread_rest_and_replays_it()
         {
-            string saved = Directory.GetCurrentDirectory();
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            Directory.SetCurrentDirectory(folder);
-            try
-            {
-                Assert.Equal(new[] { "错误" }, CloseBoxes(() => Click("munReadBookMarker")));
+            Assert.Equal(new[] { "错误" }, CloseBoxes(() => Click("munReadBookMarker")));
 
-                Set("txtSpeed", "5");
-                Call("ReadText", WriteFile("abcdefghijklmnop\n"));
-                Step();
-                Click("munAddBookMarker");
-                Click("btnEnd");
-                Click("munReadBookMarker");
-                Step();
-                Assert.Equal("fghij", Shown("txtshow"));
-                Assert.Equal(" 0/11 ", Shown("statusNowReaded"));
-            }
-            finally
-            {
-                Directory.SetCurrentDirectory(saved);
-                Directory.Delete(folder, true);
-            }
+            Set("txtSpeed", "5");
+            Call("ReadText", WriteFile("abcdefghijklmnop\n"));
+            Step();
+            Click("munAddBookMarker");
+            Assert.True(File.Exists(Path.Combine(Config, "Reader", "BookMarker.txt")));
+            Click("btnEnd");
+            // With nothing loaded, adding a bookmark keeps the saved one.
+            Click("munAddBookMarker");
+            Assert.Empty(CloseBoxes(() => Click("munReadBookMarker")));
+            Step();
+            Assert.Equal("fghij", Shown("txtshow"));
+            Assert.Equal(" 0/11 ", Shown("statusNowReaded"));
         }
 
         [Fact]
