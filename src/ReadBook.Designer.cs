@@ -63,14 +63,14 @@ namespace inOutManager
             this.munFormTop = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.munShowTools = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripTextBox1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.munPlay = new System.Windows.Forms.ToolStripMenuItem();
             this.munBack = new System.Windows.Forms.ToolStripMenuItem();
-            this.mumOnward = new System.Windows.Forms.ToolStripMenuItem();
+            this.munOnward = new System.Windows.Forms.ToolStripMenuItem();
             this.munHelpT = new System.Windows.Forms.ToolStripMenuItem();
             this.munHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.munAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.测试ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.stasus = new System.Windows.Forms.StatusStrip();
+            this.status = new System.Windows.Forms.StatusStrip();
             this.statuslbl = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusProgress = new System.Windows.Forms.ToolStripProgressBar();
             this.statusNowReaded = new System.Windows.Forms.ToolStripStatusLabel();
@@ -84,7 +84,7 @@ namespace inOutManager
             this.pnlTools = new System.Windows.Forms.Panel();
             this.munSubmitBUGAndAdvice = new System.Windows.Forms.ToolStripMenuItem();
             this.munList.SuspendLayout();
-            this.stasus.SuspendLayout();
+            this.status.SuspendLayout();
             this.pnlTools.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -239,7 +239,7 @@ namespace inOutManager
             this.munList.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.munFile,
             this.munSet,
-            this.toolStripTextBox1,
+            this.munPlay,
             this.munHelpT});
             this.munList.Location = new System.Drawing.Point(0, 0);
             this.munList.Name = "munList";
@@ -379,14 +379,14 @@ namespace inOutManager
             this.munShowTools.Text = "显示按钮";
             this.munShowTools.Click += new System.EventHandler(this.munShowTools_Click);
             // 
-            // toolStripTextBox1
+            // munPlay
             // 
-            this.toolStripTextBox1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.munPlay.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.munBack,
-            this.mumOnward});
-            this.toolStripTextBox1.Name = "toolStripTextBox1";
-            this.toolStripTextBox1.Size = new System.Drawing.Size(59, 20);
-            this.toolStripTextBox1.Text = "播放(&P)";
+            this.munOnward});
+            this.munPlay.Name = "munPlay";
+            this.munPlay.Size = new System.Drawing.Size(59, 20);
+            this.munPlay.Text = "播放(&P)";
             // 
             // munBack
             // 
@@ -396,13 +396,13 @@ namespace inOutManager
             this.munBack.Text = "后退";
             this.munBack.Click += new System.EventHandler(this.munBack_Click);
             // 
-            // mumOnward
+            // munOnward
             // 
-            this.mumOnward.Name = "mumOnward";
-            this.mumOnward.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Down)));
-            this.mumOnward.Size = new System.Drawing.Size(153, 22);
-            this.mumOnward.Text = "前进";
-            this.mumOnward.Click += new System.EventHandler(this.mumOnward_Click);
+            this.munOnward.Name = "munOnward";
+            this.munOnward.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Down)));
+            this.munOnward.Size = new System.Drawing.Size(153, 22);
+            this.munOnward.Text = "前进";
+            this.munOnward.Click += new System.EventHandler(this.munOnward_Click);
             // 
             // munHelpT
             // 
@@ -437,20 +437,20 @@ namespace inOutManager
             this.测试ToolStripMenuItem.Visible = false;
             this.测试ToolStripMenuItem.Click += new System.EventHandler(this.测试ToolStripMenuItem_Click);
             // 
-            // stasus
+            // status
             // 
-            this.stasus.AutoSize = false;
-            this.stasus.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.status.AutoSize = false;
+            this.status.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statuslbl,
             this.statusProgress,
             this.statusNowReaded,
             this.statusRemain,
             this.statusTotalTime,
             this.statusCopyRight});
-            this.stasus.Location = new System.Drawing.Point(0, 651);
-            this.stasus.Name = "stasus";
-            this.stasus.Size = new System.Drawing.Size(992, 22);
-            this.stasus.TabIndex = 17;
+            this.status.Location = new System.Drawing.Point(0, 651);
+            this.status.Name = "status";
+            this.status.Size = new System.Drawing.Size(992, 22);
+            this.status.TabIndex = 17;
             // 
             // statuslbl
             // 
@@ -578,7 +578,7 @@ namespace inOutManager
             this.ClientSize = new System.Drawing.Size(992, 673);
             this.Controls.Add(this.pnlTools);
             this.Controls.Add(this.txtshow);
-            this.Controls.Add(this.stasus);
+            this.Controls.Add(this.status);
             this.Controls.Add(this.munList);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.munList;
@@ -590,8 +590,8 @@ namespace inOutManager
             this.Load += new System.EventHandler(this.ReadBook_Load);
             this.munList.ResumeLayout(false);
             this.munList.PerformLayout();
-            this.stasus.ResumeLayout(false);
-            this.stasus.PerformLayout();
+            this.status.ResumeLayout(false);
+            this.status.PerformLayout();
             this.pnlTools.ResumeLayout(false);
             this.pnlTools.PerformLayout();
             this.ResumeLayout(false);
@@ -624,7 +624,7 @@ namespace inOutManager
         private System.Windows.Forms.ToolStripMenuItem munSet;
         private System.Windows.Forms.ToolStripMenuItem munBcolor;
         private System.Windows.Forms.ToolStripMenuItem munHelpT;
-        private System.Windows.Forms.StatusStrip stasus;
+        private System.Windows.Forms.StatusStrip status;
         private System.Windows.Forms.ToolStripStatusLabel statuslbl;
         private System.Windows.Forms.ToolStripProgressBar statusProgress;
         private System.Windows.Forms.ToolStripStatusLabel statusCopyRight;
@@ -645,9 +645,9 @@ namespace inOutManager
         private System.Windows.Forms.ToolStripMenuItem munLoadText;
         private System.Windows.Forms.Button btnOnward;
         private System.Windows.Forms.Button btnBack;
-        private System.Windows.Forms.ToolStripMenuItem toolStripTextBox1;
+        private System.Windows.Forms.ToolStripMenuItem munPlay;
         private System.Windows.Forms.ToolStripMenuItem munBack;
-        private System.Windows.Forms.ToolStripMenuItem mumOnward;
+        private System.Windows.Forms.ToolStripMenuItem munOnward;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem munShowTools;
         private System.Windows.Forms.Panel pnlTools;

@@ -678,7 +678,7 @@ string lpWindowName);
            PlayBack();
        }
 
-       private void mumOnward_Click(object sender, EventArgs e)
+       private void munOnward_Click(object sender, EventArgs e)
        {
            PlayOnward();
        }

@@ -228,7 +228,7 @@ namespace inOutManager.Tests
             Step();
             Click("btnOnward");
             Assert.Equal("56789", Shown("txtshow"));
-            Click("mumOnward");
+            Click("munOnward");
             Assert.Equal("abcde", Shown("txtshow"));
             Click("btnBack");
             Assert.Equal("56789", Shown("txtshow"));
