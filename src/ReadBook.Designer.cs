@@ -510,7 +510,7 @@ namespace inOutManager
             // tmrTime
             // 
             this.tmrTime.Interval = 1000;
-            this.tmrTime.Tick += new System.EventHandler(this.time_Tick);
+            this.tmrTime.Tick += new System.EventHandler(this.tmrTime_Tick);
             // 
             // btnOnward
             // 

@@ -360,7 +360,7 @@ string lpWindowName);
         /// countdown restarts at PerWord, so pieces are PerWord + 1 ticks apart: with PerWord 10,
         /// 11 seconds.
         /// </summary>
-        private void time_Tick(object sender, EventArgs e)
+        private void tmrTime_Tick(object sender, EventArgs e)
         {
             if (intTime == 0)
             {

@@ -71,8 +71,8 @@ namespace inOutManager.Tests
         {
             for (int i = 0; i < pieces; i++)
             {
-                while (Get<int>("intTime") != 0) Call("time_Tick", null, EventArgs.Empty);
-                Call("time_Tick", null, EventArgs.Empty);
+                while (Get<int>("intTime") != 0) Call("tmrTime_Tick", null, EventArgs.Empty);
+                Call("tmrTime_Tick", null, EventArgs.Empty);
             }
         }
 
