@@ -113,7 +113,7 @@ string lpWindowName);
         private void PlayStatus()
         {
             // Scaled to the progress bar's Maximum of 1000: 50 of 200 read gives 250.
-            statusProgress.Value = (int)(ReadNum / (double)TotalNum * 1000);
+            statusProgress.Value = (int)(ReadNum / (double)TotalNum * statusProgress.Maximum);
             this.statusNowReaded.Text = " " + ReadNum + "/" + TotalNum + " ";
             this.statusRemain.Text = " 剩余时间： " + RemainTime + " 【秒】 或 " + (RemainTime / 60) + "【分】";
         }
@@ -179,7 +179,7 @@ string lpWindowName);
             //播放完毕
             this.tmrTime.Enabled = false;
 
-            statusProgress.Value = 1000;
+            statusProgress.Value = statusProgress.Maximum;
             this.statuslbl.Text = " 播放完毕 ";
             this.statusNowReaded.Text = " 0/0 ";
             this.statusRemain.Text = " 剩余时间： " + 0;
